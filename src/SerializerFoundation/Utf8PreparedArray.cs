@@ -35,18 +35,18 @@ namespace System.Runtime.CompilerServices
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Event | AttributeTargets.Field | AttributeTargets.GenericParameter | AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.ReturnValue, AllowMultiple = false, Inherited = false)]
     internal sealed partial class NullableAttribute : Attribute
     {
-        public NullableAttribute(byte s) { NullableFlags = new byte[] { s }; }
-        public NullableAttribute(byte[] s) { NullableFlags = s; }
+        public NullableAttribute(byte flag) { NullableFlags = new byte[] { flag }; }
+        public NullableAttribute(byte[] flags) { NullableFlags = flags; }
     }
 
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Delegate | AttributeTargets.Method | AttributeTargets.Interface, AllowMultiple = false, Inherited = false)]
-    internal sealed partial class NullableContextAttribute : Attribute { public NullableContextAttribute(byte s) { Flag = s; } }
+    internal sealed partial class NullableContextAttribute : Attribute { public NullableContextAttribute(byte flag) { Flag = flag; } }
 
     [AttributeUsage(AttributeTargets.Parameter, AllowMultiple = false, Inherited = false)]
     internal sealed class ScopedRefAttribute : Attribute { public ScopedRefAttribute() { } }
 
     [AttributeUsage(AttributeTargets.Module, AllowMultiple = false, Inherited = false)]
-    internal sealed partial class RefSafetyRulesAttribute : Attribute { public RefSafetyRulesAttribute(int s) { Version = s; } }
+    internal sealed partial class RefSafetyRulesAttribute : Attribute { public RefSafetyRulesAttribute(int version) { Version = version; } }
 
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
     [AttributeUsage(AttributeTargets.Parameter, Inherited = true, AllowMultiple = false)]
